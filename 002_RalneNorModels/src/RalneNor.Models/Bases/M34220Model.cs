@@ -1,0 +1,52 @@
+using RalneNor.Models.Generals;
+
+namespace RalneNor.Models.Bases
+{
+    [CustomTable("NMD34220", Position = 00, ServerName = "HPE-SERVER", CurrentDatabase = "ERP")]
+    public class M34220Model : BaseModel
+    {
+
+        [CustomColumn("D34220_OrderRequestDate", Identity = false, Position = 01, PrimaryKey = true, TypeSQLServer = "char(12)")]
+        public string OrderRequestDate { get; set; }
+
+        [CustomColumn("D34220_OrderRequestSeq", Identity = false, Position = 02, PrimaryKey = true, TypeSQLServer = "int")]
+        public int OrderRequestSeq { get; set; }
+
+        [CustomColumn("D34220_PackingListNo", Identity = false, Position = 03, PrimaryKey = false, TypeSQLServer = "char(12)")]
+        public string PackingListNo { get; set; }
+
+        [CustomColumn("D34220_JobCard", Identity = false, Position = 04, PrimaryKey = false, TypeSQLServer = "char(12)")]
+        public string JobCard { get; set; }
+
+        [CustomColumn("D34220_QtyRequestTotal", Identity = false, Position = 05, PrimaryKey = false, TypeSQLServer = "decimal(18, 4)")]
+        public decimal QtyRequestTotal { get; set; }
+
+        [CustomColumn("D34220_Status", Identity = false, Position = 06, PrimaryKey = false, TypeSQLServer = "int")]
+        public int Status { get; set; }
+
+        [CustomColumn("D34220_DateInsert", Identity = false, Position = 07, PrimaryKey = false, TypeSQLServer = "char(8)")]
+        public string DateInsert { get; set; }
+
+        [CustomColumn("D34220_DateUpdate", Identity = false, Position = 08, PrimaryKey = false, TypeSQLServer = "char(8)")]
+        public string DateUpdate { get; set; }
+
+        [CustomColumn("D34220_DateRemove", Identity = false, Position = 09, PrimaryKey = false, TypeSQLServer = "char(8)")]
+        public string DateRemove { get; set; }
+
+        [CustomColumn("D34220_UserInsert", Identity = false, Position = 10, PrimaryKey = false, TypeSQLServer = "char(8)")]
+        public string UserInsert { get; set; }
+
+        [CustomColumn("D34220_UserUpdate", Identity = false, Position = 11, PrimaryKey = false, TypeSQLServer = "char(8)")]
+        public string UserUpdate { get; set; }
+
+        [CustomColumn("D34220_UserRemove", Identity = false, Position = 12, PrimaryKey = false, TypeSQLServer = "char(8)")]
+        public string UserRemove { get; set; }
+
+        [CustomColumn("D34220_Remark", Identity = false, Position = 13, PrimaryKey = false, TypeSQLServer = "nvarchar(500)")]
+        public string Remark { get; set; }
+
+        [CustomColumn("D34220_Description", Identity = false, Position = 14, PrimaryKey = false, TypeSQLServer = "nvarchar(500)")]
+        public string Description { get; set; }
+
+    }
+}
