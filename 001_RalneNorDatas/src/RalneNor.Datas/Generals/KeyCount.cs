@@ -100,7 +100,7 @@ namespace RalneNor.Datas.Generals
             {
                 string ToDay = string.Empty;
                 m_DataKeyCharacter = new List<KeyCountModel>();
-                ToDay = db.System_DateTime(System_DateTime_Format.Date_Format_shorter);
+                ToDay = db.System_DateTime(System_DateTime_Format.Format_yyyyMMdd_8);
                 db.GetKeyCount().ForEach(x => {
                     W00003s.Add(x);
                     m_DataKeyCharacter.Add(new KeyCountModel
@@ -172,14 +172,14 @@ namespace RalneNor.Datas.Generals
                             {
                                 KeyCountDate = ToDay,
                                 KeyCountSeq = W00003s.Where(m => m.KeyCountDate == ToDay).Count() + 1,
-                                ActionTypes = Models.Generals.FormActionTypes.Add,
+                                ActionTypes = Models.Generals.FormActionTypes.Insert,
                                 Length = item.Length,
                                 Character = item.Character,
                                 CharacterInt = item.CharacterInt,
                                 Position = item.Position,
                                 Unit = item.Unit
                             };
-                            db.Execute(ExecuteTypes.SaveData, W00003,null);
+                            db.Execute(ExecuteTypes.Insert, W00003,null);
                             W00003s.Add(W00003);
                         }
                     }

@@ -1,4 +1,3 @@
-using RalneNor.Generals.Models;
 using RalneNor.Models.Generals; 
 
 namespace RalneNor.Models.Bases

@@ -50,7 +50,8 @@ namespace RalneNor.Models.Generals
         None = 0,
         Insert = 1,
         Update = 2,
-        Delete = 3
+        Delete = 3,
+        Select = 4
     }
 
     public enum System_DateTime_Format

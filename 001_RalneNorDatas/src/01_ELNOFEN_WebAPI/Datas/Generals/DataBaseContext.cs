@@ -489,7 +489,7 @@ namespace RalneNor.Datas.Generals
                 }
             }
 
-            if (executeType == ExecuteTypes.EXECUTE_INSERT)
+            if (executeType == ExecuteTypes.Insert)
             {
                 string ColumnNameSet = string.Empty;
                 string KeyCountType = string.Empty;
@@ -578,19 +578,19 @@ namespace RalneNor.Datas.Generals
 
                     switch (executeType)
                     {
-                        case ExecuteTypes.EXECUTE_INSERT:
+                        case ExecuteTypes.Insert:
                             if (fieldname.Identity == false)
                             {
                                 Parameters.Add(new SQLParametersModel { Direction = ParameterDirection.Input, Posion = fieldname.Posion, Type = CastStringToSqlDbType(fieldname.DataType), Key = "@" + fieldname.FieldName, Value = fieldname.Value });
                             }
                             break;
-                        case ExecuteTypes.EXECUTE_UPDATE:
+                        case ExecuteTypes.Update:
                             Parameters.Add(new SQLParametersModel { Direction = ParameterDirection.Input, Posion = fieldname.Posion, Type = CastStringToSqlDbType(fieldname.DataType), Key = "@" + fieldname.FieldName, Value = fieldname.Value });
                             break;
-                        case ExecuteTypes.EXECUTE_DELETE:
+                        case ExecuteTypes.Delete:
                             Parameters.Add(new SQLParametersModel { Direction = ParameterDirection.Input, Posion = fieldname.Posion, Type = CastStringToSqlDbType(fieldname.DataType), Key = "@" + fieldname.FieldName, Value = fieldname.Value });
                             break;
-                        case ExecuteTypes.EXECUTE_SELECT: break;
+                        case ExecuteTypes.Select: break;
                         default: break;
                     }
                 }
@@ -606,10 +606,10 @@ namespace RalneNor.Datas.Generals
             commandSQL = String.Empty;
             switch (executeType)
             {
-                case ExecuteTypes.EXECUTE_SELECT: commandSQL = ""; break;
-                case ExecuteTypes.EXECUTE_INSERT: commandSQL = "INSERT INTO " + nameTable + "(" + commandInsertColumn + ") VALUES(" + commandInsert + ")"; break;
-                case ExecuteTypes.EXECUTE_UPDATE: commandSQL = "UPDATE " + nameTable + " SET " + commandUpdate + " WHERE " + commandDelete; break;
-                case ExecuteTypes.EXECUTE_DELETE: commandSQL = "DELETE FROM " + nameTable + " WHERE " + commandDelete; break;
+                case ExecuteTypes.Select: commandSQL = ""; break;
+                case ExecuteTypes.Insert: commandSQL = "INSERT INTO " + nameTable + "(" + commandInsertColumn + ") VALUES(" + commandInsert + ")"; break;
+                case ExecuteTypes.Update: commandSQL = "UPDATE " + nameTable + " SET " + commandUpdate + " WHERE " + commandDelete; break;
+                case ExecuteTypes.Delete: commandSQL = "DELETE FROM " + nameTable + " WHERE " + commandDelete; break;
                 default: commandSQL = ""; break;
             }
 
@@ -712,24 +712,24 @@ namespace RalneNor.Datas.Generals
                 return command;
             }
         }
-        public string System_DateTime(System_DateTime_Format dateformat = System_DateTime_Format.yyyy_MM_dd)
+        public string System_DateTime(System_DateTime_Format dateformat = System_DateTime_Format.Format_yyyyMMdd_10)
         {
             try
             {
                 string commandtext = string.Empty;
                 switch (dateformat)
                 {
-                    case System_DateTime_Format.yyyyMMdd_hhmmss: commandtext = "SELECT sysdatetime() as str_DATE"; break;
-                    case System_DateTime_Format.hhmmss: commandtext = "SELECT FORMAT(sysdatetime(), 'hhmmss') as str_DATE"; break;
-                    case System_DateTime_Format.hh_mm_ss: commandtext = "SELECT FORMAT(sysdatetime(), 'hh:mm:ss') as str_DATE"; break;
-                    case System_DateTime_Format.ddMMyyyy: commandtext = "SELECT FORMAT(sysdatetime(), 'ddMMyyyy') as str_DATE"; break;
-                    case System_DateTime_Format.dd_MM_yyyy: commandtext = "SELECT FORMAT(sysdatetime(), 'dd/MM/yyyy') as str_DATE"; break;
-                    case System_DateTime_Format.ddMMyyyyhhmmss: commandtext = "SELECT FORMAT(sysdatetime(), 'ddMMyyyyhhmmss') as str_DATE"; break;
-                    case System_DateTime_Format.dd_MM_yyyy_hh_mm_ss: commandtext = "SELECT FORMAT(sysdatetime(), 'dd/MM/yyyy hh:mm:ss') as str_DATE"; break;
-                    case System_DateTime_Format.yyyyMMdd: commandtext = "SELECT FORMAT(sysdatetime(), 'yyyyMMdd') as str_DATE"; break;
-                    case System_DateTime_Format.yyyy_MM_dd: commandtext = "SELECT FORMAT(sysdatetime(), 'yyyy/MM/dd') as str_DATE"; break;
-                    case System_DateTime_Format.yyyyMMddhhmmss: commandtext = "SELECT FORMAT(sysdatetime(), 'yyyyMMddhhmmss') as str_DATE"; break;
-                    case System_DateTime_Format.yyyy_MM_dd_hh_mm_ss: commandtext = "SELECT FORMAT(sysdatetime(), 'yyyy/MM/dd hh:mm:ss') as str_DATE"; break;
+                    case System_DateTime_Format.Format_normal: commandtext = "SELECT sysdatetime() as str_DATE"; break;
+                    case System_DateTime_Format.Format_hhmmss_6: commandtext = "SELECT FORMAT(sysdatetime(), 'hhmmss') as str_DATE"; break;
+                    case System_DateTime_Format.Format_hhmmss_8: commandtext = "SELECT FORMAT(sysdatetime(), 'hh:mm:ss') as str_DATE"; break;
+                    case System_DateTime_Format.Format_ddMMyyyy_8: commandtext = "SELECT FORMAT(sysdatetime(), 'ddMMyyyy') as str_DATE"; break;
+                    case System_DateTime_Format.Format_ddMMyyyy_10: commandtext = "SELECT FORMAT(sysdatetime(), 'dd/MM/yyyy') as str_DATE"; break;
+                    case System_DateTime_Format.Format_ddMMyyyyhhmmss_14: commandtext = "SELECT FORMAT(sysdatetime(), 'ddMMyyyyhhmmss') as str_DATE"; break;
+                    case System_DateTime_Format.Format_ddMMyyyyhhmmss_19: commandtext = "SELECT FORMAT(sysdatetime(), 'dd/MM/yyyy hh:mm:ss') as str_DATE"; break;
+                    case System_DateTime_Format.Format_yyyyMMdd_8: commandtext = "SELECT FORMAT(sysdatetime(), 'yyyyMMdd') as str_DATE"; break;
+                    case System_DateTime_Format.Format_yyyyMMdd_10: commandtext = "SELECT FORMAT(sysdatetime(), 'yyyy/MM/dd') as str_DATE"; break;
+                    case System_DateTime_Format.Format_yyyyMMddhhmmss_14: commandtext = "SELECT FORMAT(sysdatetime(), 'yyyyMMddhhmmss') as str_DATE"; break;
+                    case System_DateTime_Format.Format_yyyyMMddhhmmss_19: commandtext = "SELECT FORMAT(sysdatetime(), 'yyyy/MM/dd hh:mm:ss') as str_DATE"; break;
                     default: break;
                 }
                 if (String.IsNullOrEmpty(commandtext))

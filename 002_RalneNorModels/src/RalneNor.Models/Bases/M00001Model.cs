@@ -1,0 +1,15 @@
+using RalneNor.Models.Generals;
+
+namespace RalneNor.Models.Bases
+{
+    [CustomTable("NMD00001", ServerName = "db-server.example", CurrentDatabase = "ERP", Position = 0)]
+    public class M00001Model : BaseModel
+    {
+        [CustomColumn("D00001_SetupCode", Position = 1, PrimaryKey = true, Identity = false, IdentitySeed = 0, IdentityIncrement = 0, TypeSQLServer = "nvarchar(50)")]
+        public string SetupCode { get; set; }
+        [CustomColumn("D00001_SplitCharacter", Position = 2, PrimaryKey = false, Identity = false, IdentitySeed = 0, IdentityIncrement = 0, TypeSQLServer = "nvarchar(10)")]
+        public string SplitCharacter { get; set; }
+        [CustomColumn("D00001_EmployeeIndex", Position = 3, PrimaryKey = false, Identity = false, IdentitySeed = 0, IdentityIncrement = 0, TypeSQLServer = "int")]
+        public int EmployeeIndex { get; set; }
+    }
+}

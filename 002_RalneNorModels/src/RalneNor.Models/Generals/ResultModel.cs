@@ -1,0 +1,6 @@
+namespace RalneNor.Models.Generals
+{
+    public class ResultModel<T>
+    {
+    }
+}
