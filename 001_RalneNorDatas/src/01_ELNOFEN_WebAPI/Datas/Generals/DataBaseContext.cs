@@ -686,10 +686,6 @@ namespace RalneNor.Datas.Generals
         private SqlCommand SetSqlCommand(string comText, CommandType type = CommandType.Text)
         {
             comText = comText.Trim();
-            if (type == CommandType.StoredProcedure)
-            {
-                comText = comText.Substring(0, "EXCE ".Length).Trim() == "EXCE" ? comText : "EXCE " + comText;
-            }
             comText = comText.Replace("  ", " ");
             using (SqlCommand command = new SqlCommand(comText, this.cn))
             {
@@ -700,10 +696,6 @@ namespace RalneNor.Datas.Generals
         private SqlCommand SetSqlCommand(string comText, List<SQLParametersModel> parameters, CommandType type = CommandType.Text)
         {
             comText = comText.Trim();
-            if (type == CommandType.StoredProcedure)
-            {
-                comText = comText.Substring(0, "EXCE ".Length).Trim() == "EXCE" ? comText : "EXCE " + comText;
-            }
             comText = comText.Replace("  ", " ");
             using (SqlCommand command = new SqlCommand(comText, this.cn))
             {
