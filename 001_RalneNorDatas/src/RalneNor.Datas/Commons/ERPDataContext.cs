@@ -57,7 +57,7 @@ namespace RalneNor.Datas.Commons
             UserLoginModel ret = null;
             try
             {
-                string i = "";
+                string i = string.Format(StoredProcdures.UserLogin, SqlText(hrCode));
                 ret = TextObject<UserLoginModel>(i);
             }
             catch
@@ -240,7 +240,7 @@ namespace RalneNor.Datas.Commons
                         }
                     }
                 }
-                string SP = string.Format(StoredProcdures.DataChartStaticticsTable, TableName);
+                string SP = string.Format(StoredProcdures.DataChartStaticticsTable, TableName, "");
                 return TextObjectList<T>(SP);
             }
             catch

@@ -117,7 +117,7 @@ namespace RalneNor.Datas.Generals
                 {
                     m_DataKeyCharacter = new List<KeyCountModel>();
                 }
-                if (m_DataKeyCharacter.Count()==0)
+                if (!m_DataKeyCharacter.Any(n => n.Length == length))
                 {
                     for (int i = 1; i <= length; i++)
                     {
@@ -179,7 +179,7 @@ namespace RalneNor.Datas.Generals
                                 Position = item.Position,
                                 Unit = item.Unit
                             };
-                            db.Execute(ExecuteTypes.Insert, W00003,null);
+                            db.Execute(ExecuteTypes.Insert, W00003, W00003);
                             W00003s.Add(W00003);
                         }
                     }
