@@ -10,15 +10,15 @@ namespace System.Data.SqlClient
     public class SqlCommand : IDisposable
     {
         private static readonly Regex ProcedureCall = new Regex(@"^(?:EXEC(?:UTE)?\s+(?<name>[\w.]+)|(?<name>SP_\w+))(?:\s+(?<arguments>.*))?$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+        private readonly string commandText;
         private readonly SqlConnection connection;
 
         public SqlCommand(string commandText, SqlConnection connection)
         {
-            CommandText = commandText;
+            this.commandText = commandText;
             this.connection = connection;
         }
 
-        public string CommandText { get; set; }
         public CommandType CommandType { get; set; } = CommandType.Text;
         public SqlParameterCollection Parameters { get; } = new SqlParameterCollection();
 
@@ -72,7 +72,7 @@ namespace System.Data.SqlClient
 
         private NpgsqlCommand CreateCommand(out bool procedure)
         {
-            NpgsqlCommand command = new NpgsqlCommand(CommandText, connection.Npgsql);
+            NpgsqlCommand command = new NpgsqlCommand(commandText, connection.Npgsql);
             procedure = CommandType == CommandType.StoredProcedure;
             if (procedure)
             {
@@ -80,7 +80,7 @@ namespace System.Data.SqlClient
             }
             else
             {
-                Match call = ProcedureCall.Match(CommandText.Trim());
+                Match call = ProcedureCall.Match(commandText.Trim());
                 if (call.Success)
                 {
                     procedure = true;
