@@ -53,15 +53,16 @@ RETURNS refcursor
 LANGUAGE plpgsql AS $$
 DECLARE
     result refcursor;
+    view_name text := upper(table_name);
     first_column text;
 BEGIN
     SELECT c.column_name INTO first_column FROM information_schema.columns c
-    WHERE c.table_schema = current_schema() AND c.table_name = upper(SP_DataChartStaticticsTable.table_name)
+    WHERE c.table_schema = current_schema() AND c.table_name = view_name
     ORDER BY c.ordinal_position LIMIT 1;
     IF search = '' THEN
-        OPEN result FOR EXECUTE format('SELECT * FROM %I ORDER BY 1', upper(table_name));
+        OPEN result FOR EXECUTE format('SELECT * FROM %I ORDER BY 1', view_name);
     ELSE
-        OPEN result FOR EXECUTE format('SELECT * FROM %I WHERE %I::text LIKE $1 || ''%%'' ORDER BY 1', upper(table_name), first_column) USING search;
+        OPEN result FOR EXECUTE format('SELECT * FROM %I WHERE %I::text LIKE $1 || ''%%'' ORDER BY 1', view_name, first_column) USING search;
     END IF;
     RETURN result;
 END
