@@ -54,6 +54,7 @@ namespace RalneNor.Tests
             M00003Model row = Assert.Single(db.GetKeyCount(3));
             Assert.Equal(1000m, row.CharacterInt);
             Assert.Equal("A", row.Character);
+            Sql("DELETE FROM NMD00003 WHERE D00003_KeyCountDate = '20000101'");
         }
 
         [Fact]

@@ -34,6 +34,7 @@ namespace RalneNor.Tests
                 Assert.True(db.Execute(ExecuteTypes.Insert, first, first));
                 Assert.True(db.Execute(ExecuteTypes.Insert, second, second));
                 Assert.Equal(new[] { "0001", "0002" }, db.GetBasicCode("K1").ConvertAll(m => m.BasicCode));
+                db.TextExecuteNonQuery("DELETE FROM NMD00003 WHERE D00003_KeyCountDate = '20000101'");
             }
         }
     }
