@@ -2,13 +2,14 @@ using RalneNor.Datas.Commons;
 using RalneNor.Datas.Generals;
 using RalneNor.Models.Bases;
 using RalneNor.Models.Generals;
+using System;
 using Xunit;
 
 namespace RalneNor.Tests
 {
     public class KeyCountTests
     {
-        // KeyCount keeps one context for the process, so its cases run in this order in one test.
+        // KeyCount reads and saves its characters in NMD00003 on every call, so its cases run in this order in one test.
         [Fact]
         public void KeyCountNumbersOnTheCharactersItKeeps()
         {
@@ -21,12 +22,16 @@ namespace RalneNor.Tests
                 // Past the digits, the first character runs on into letters: "99" -> "A0".
                 Assert.Equal("A0", "99".NextCount(2));
                 Assert.Equal(72, db.GetKeyCount(2).Count);
+                db.TextExecuteNonQuery("DELETE FROM NMD00003 WHERE D00003_KeyCountDate = '20000101'");
 
                 Assert.Equal("0010", "0009".NextCount(4));
                 Assert.Equal("0009", "000A".BackCount(4));
                 Assert.Equal(10m, "000A".GetNumberCount(4));
                 Assert.Equal("A000", 9999.NextCount(4));
                 Assert.Equal("9999", "a000".BackCount(4));
+                Assert.Equal(144, db.GetKeyCount(4).Count);
+                Assert.ThrowsAny<Exception>(() => "00#9".NextCount(4));
+                Assert.ThrowsAny<Exception>(() => "00#9".GetNumberCount(4));
 
                 db.TextExecuteNonQuery("DELETE FROM NMD77171 WHERE D77171_BasicID = 'K1'");
                 M77171Model first = new M77171Model { BasicID = "K1", BasicCode = "" };

@@ -13,7 +13,7 @@ namespace RalneNor.Datas.Generals
         static List<KeyCountModel> m_DataKeyCharacter;
         static List<KeyCountModel> m_DataPosition;
         static decimal m_ValueTotal = 0;
-        static ERPDataContext db = new ERPDataContext();
+        static ERPDataContext db;
         static List<M00003Model> W00003s = new List<M00003Model>();
         static M00003Model W00003 = new M00003Model();
 
@@ -41,6 +41,7 @@ namespace RalneNor.Datas.Generals
             }
             catch
             {
+                throw;
             }
             return ret;
         }
@@ -69,6 +70,7 @@ namespace RalneNor.Datas.Generals
             }
             catch
             {
+                throw;
             }
             return ret;
         }
@@ -90,16 +92,19 @@ namespace RalneNor.Datas.Generals
             }
             catch
             {
+                throw;
             }
             return ret;
         }
 
         static void SetDataDefault(int length)
         {
+            db = new ERPDataContext();
             try
             {
                 string ToDay = string.Empty;
                 m_DataKeyCharacter = new List<KeyCountModel>();
+                W00003s = new List<M00003Model>();
                 ToDay = db.System_DateTime(System_DateTime_Format.Format_yyyyMMdd_8);
                 db.GetKeyCount().ForEach(x => {
                     W00003s.Add(x);
@@ -188,6 +193,8 @@ namespace RalneNor.Datas.Generals
             }
             catch
             {
+                db.Dispose();
+                throw;
             }
         }
 
@@ -213,6 +220,7 @@ namespace RalneNor.Datas.Generals
             }
             catch
             {
+                throw;
             }
         }
 
