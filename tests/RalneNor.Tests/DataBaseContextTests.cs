@@ -94,6 +94,14 @@ namespace RalneNor.Tests
         }
 
         [Fact]
+        public void MappingAFailedQueryOrAMismatchedColumnThrows()
+        {
+            Assert.ThrowsAny<Exception>(() => db.TextObject<M00001Model>("SELECT 'X' AS \"SetupCode\", 'one' AS \"EmployeeIndex\""));
+            Assert.ThrowsAny<Exception>(() => db.TextObjectList<M00001Model>("SELECT * FROM \"NMD00001\" WHERE \"SetupCode\" = 'T1' AND"));
+            Assert.ThrowsAny<Exception>(() => db.ProcObjectList<M00001Model>("test_setups", Find("T").ConvertAll(p => new SQLParametersModel { Key = "Other", Value = p.Value, Type = p.Type })));
+        }
+
+        [Fact]
         public void ExecuteNonQueryTakesParametersAndGivesOutputs()
         {
             List<SQLParametersModel> parameters = new List<SQLParametersModel>

@@ -205,7 +205,7 @@ namespace RalneNor.Datas.Generals
             }
             catch
             {
-
+                throw;
             }
             return obj;
         }
@@ -230,7 +230,7 @@ namespace RalneNor.Datas.Generals
             }
             catch
             {
-
+                throw;
             }
             return obj;
         }
@@ -255,7 +255,7 @@ namespace RalneNor.Datas.Generals
             }
             catch
             {
-
+                throw;
             }
             return obj;
         }
@@ -274,7 +274,7 @@ namespace RalneNor.Datas.Generals
             }
             catch
             {
-
+                throw;
             }
             return obj;
         }
@@ -301,7 +301,7 @@ namespace RalneNor.Datas.Generals
             }
             catch
             {
-
+                throw;
             }
             return listData;
         }
@@ -329,7 +329,7 @@ namespace RalneNor.Datas.Generals
             }
             catch
             {
-
+                throw;
             }
             return listData;
         }
@@ -356,7 +356,7 @@ namespace RalneNor.Datas.Generals
             }
             catch
             {
-
+                throw;
             }
             return listData;
         }
