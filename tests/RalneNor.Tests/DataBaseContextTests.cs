@@ -117,6 +117,10 @@ namespace RalneNor.Tests
             Assert.Equal(42, Assert.Single(outs).Value);
             db.ProcDT("test_double", Double(5), ref outs);
             Assert.Equal(10, outs[0].Value);
+            db.ProcObject<M00001Model>("test_double", Double(4), ref outs);
+            Assert.Equal(8, outs[0].Value);
+            db.ProcObjectList<M00001Model>("test_double", Double(3), ref outs);
+            Assert.Equal(6, outs[0].Value);
         }
 
         [Fact]

@@ -1,7 +1,8 @@
 // Stands in for SQL Server's System.Data.SqlClient.SqlCommand: runs the command on PostgreSQL.
 // A procedure call, by CommandType.StoredProcedure or as T-SQL text "[EXEC] SP_Name arg, ...", calls the
 // PostgreSQL function of that name in a transaction; a function whose rows are decided at run time
-// returns one refcursor, and its rows are what the reader gives.
+// returns one refcursor, and its rows are what the reader gives. As on SQL Server, a reader's output
+// parameters get their values when the reader is closed.
 using Npgsql;
 using System.Text.RegularExpressions;
 
@@ -30,14 +31,13 @@ namespace System.Data.SqlClient
             try
             {
                 NpgsqlDataReader reader = command.ExecuteReader();
-                CopyOutputs(command);
                 if (transaction != null && reader.FieldCount == 1 && reader.GetDataTypeName(0) == "refcursor" && reader.Read())
                 {
                     string cursor = reader.GetString(0);
                     reader.Dispose();
                     reader = new NpgsqlCommand("FETCH ALL FROM \"" + cursor.Replace("\"", "\"\"") + "\"", connection.Npgsql, transaction).ExecuteReader();
                 }
-                return new SqlDataReader(reader, transaction);
+                return new SqlDataReader(reader, transaction, () => CopyOutputs(command));
             }
             catch
             {

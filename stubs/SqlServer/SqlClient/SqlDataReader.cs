@@ -1,5 +1,6 @@
 // Stands in for SQL Server's System.Data.SqlClient.SqlDataReader: reads the rows of a PostgreSQL
-// result (Npgsql), and commits a procedure call's transaction when it is disposed.
+// result (Npgsql); when it is disposed, fills its command's output parameters and commits a procedure
+// call's transaction.
 using Npgsql;
 
 namespace System.Data.SqlClient
@@ -7,11 +8,13 @@ namespace System.Data.SqlClient
     public class SqlDataReader : IDisposable
     {
         private readonly NpgsqlTransaction transaction;
+        private readonly Action copyOutputs;
 
-        internal SqlDataReader(NpgsqlDataReader reader, NpgsqlTransaction transaction)
+        internal SqlDataReader(NpgsqlDataReader reader, NpgsqlTransaction transaction, Action copyOutputs)
         {
             Npgsql = reader;
             this.transaction = transaction;
+            this.copyOutputs = copyOutputs;
         }
 
         internal NpgsqlDataReader Npgsql { get; private set; }
@@ -54,6 +57,7 @@ namespace System.Data.SqlClient
         public void Dispose()
         {
             Npgsql.Dispose();
+            copyOutputs();
             if (transaction != null)
             {
                 transaction.Commit();

@@ -17,6 +17,7 @@ namespace RalneNor.Datas.Generals
         private string ConnectionString { get; set; }
         private string NameConnectionString { get; set; }
         private SqlConnection cn;
+        private SqlParameterCollection readerParameters;
         private DataTable dtParameterFieldNames {get; set;}
         #endregion
         #region Constructor
@@ -173,6 +174,7 @@ namespace RalneNor.Datas.Generals
             using (SqlCommand cmd = SetSqlCommand(commandText, parameters, CommandType.StoredProcedure))
             {
                 var rd = cmd.ExecuteReader();
+                readerParameters = cmd.Parameters;
                 parameterOuts = new List<SQLParametersModel>();
                 foreach (SqlParameter p in cmd.Parameters)
                 {
@@ -252,6 +254,8 @@ namespace RalneNor.Datas.Generals
                         }
                     }
                 }
+                // The output values come once the reader is closed.
+                parameterOuts.ForEach(n => n.Value = readerParameters.Cast<SqlParameter>().First(p => p.ParameterName == n.Key).Value);
             }
             catch
             {
@@ -353,6 +357,8 @@ namespace RalneNor.Datas.Generals
                         listData.Add(obj);
                     }
                 }
+                // The output values come once the reader is closed.
+                parameterOuts.ForEach(n => n.Value = readerParameters.Cast<SqlParameter>().First(p => p.ParameterName == n.Key).Value);
             }
             catch
             {
