@@ -79,6 +79,7 @@ namespace RalneNor.Tests
                 "('202601010800', 'C1', 5), ('202602010800', 'C2', 7)");
             Assert.Equal(new[] { "C1", "C2" }, db.GetDataChartStaticticsTable<M00200Model>().ConvertAll(m => m.ContractNo));
             Assert.Equal(7m, Assert.Single(db.GetDataChartStaticticsTable<M00200Model>("202602")).Quantity);
+            Assert.Empty(db.GetDataChartStaticticsTable<M00200Model>("2026'"));
         }
 
         [Fact]

@@ -265,7 +265,7 @@ namespace RalneNor.Datas.Commons
                         }
                     }
                 }
-                string SP = string.Format(StoredProcdures.DataChartStaticticsTable, TableName, search);
+                string SP = string.Format(StoredProcdures.DataChartStaticticsTable, TableName, SqlText(search));
                 return TextObjectList<T>(SP);
             }
             catch
