@@ -145,6 +145,10 @@ namespace RalneNor.Tests
                 Assert.Matches(shape.Value, db.System_DateTime(shape.Key));
             }
             Assert.Equal(DateTime.Now.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture), db.System_DateTime());
+
+            // In a time zone where it is now 15:00 or later, the hours run on past 12.
+            db.TextExecuteNonQuery("SET TIME ZONE " + ((51 - DateTime.UtcNow.Hour) % 24 - 12));
+            Assert.True(int.Parse(db.System_DateTime(System_DateTime_Format.Format_hhmmss_6).Substring(0, 2)) >= 15);
         }
     }
 }

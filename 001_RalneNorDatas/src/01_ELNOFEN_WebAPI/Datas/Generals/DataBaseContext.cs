@@ -718,16 +718,16 @@ namespace RalneNor.Datas.Generals
                 switch (dateformat)
                 {
                     case System_DateTime_Format.Format_normal: commandtext = "SELECT sysdatetime() as str_DATE"; break;
-                    case System_DateTime_Format.Format_hhmmss_6: commandtext = "SELECT FORMAT(sysdatetime(), 'hhmmss') as str_DATE"; break;
-                    case System_DateTime_Format.Format_hhmmss_8: commandtext = "SELECT FORMAT(sysdatetime(), 'hh:mm:ss') as str_DATE"; break;
+                    case System_DateTime_Format.Format_hhmmss_6: commandtext = "SELECT FORMAT(sysdatetime(), 'HHmmss') as str_DATE"; break;
+                    case System_DateTime_Format.Format_hhmmss_8: commandtext = "SELECT FORMAT(sysdatetime(), 'HH:mm:ss') as str_DATE"; break;
                     case System_DateTime_Format.Format_ddMMyyyy_8: commandtext = "SELECT FORMAT(sysdatetime(), 'ddMMyyyy') as str_DATE"; break;
                     case System_DateTime_Format.Format_ddMMyyyy_10: commandtext = "SELECT FORMAT(sysdatetime(), 'dd/MM/yyyy') as str_DATE"; break;
-                    case System_DateTime_Format.Format_ddMMyyyyhhmmss_14: commandtext = "SELECT FORMAT(sysdatetime(), 'ddMMyyyyhhmmss') as str_DATE"; break;
-                    case System_DateTime_Format.Format_ddMMyyyyhhmmss_19: commandtext = "SELECT FORMAT(sysdatetime(), 'dd/MM/yyyy hh:mm:ss') as str_DATE"; break;
+                    case System_DateTime_Format.Format_ddMMyyyyhhmmss_14: commandtext = "SELECT FORMAT(sysdatetime(), 'ddMMyyyyHHmmss') as str_DATE"; break;
+                    case System_DateTime_Format.Format_ddMMyyyyhhmmss_19: commandtext = "SELECT FORMAT(sysdatetime(), 'dd/MM/yyyy HH:mm:ss') as str_DATE"; break;
                     case System_DateTime_Format.Format_yyyyMMdd_8: commandtext = "SELECT FORMAT(sysdatetime(), 'yyyyMMdd') as str_DATE"; break;
                     case System_DateTime_Format.Format_yyyyMMdd_10: commandtext = "SELECT FORMAT(sysdatetime(), 'yyyy/MM/dd') as str_DATE"; break;
-                    case System_DateTime_Format.Format_yyyyMMddhhmmss_14: commandtext = "SELECT FORMAT(sysdatetime(), 'yyyyMMddhhmmss') as str_DATE"; break;
-                    case System_DateTime_Format.Format_yyyyMMddhhmmss_19: commandtext = "SELECT FORMAT(sysdatetime(), 'yyyy/MM/dd hh:mm:ss') as str_DATE"; break;
+                    case System_DateTime_Format.Format_yyyyMMddhhmmss_14: commandtext = "SELECT FORMAT(sysdatetime(), 'yyyyMMddHHmmss') as str_DATE"; break;
+                    case System_DateTime_Format.Format_yyyyMMddhhmmss_19: commandtext = "SELECT FORMAT(sysdatetime(), 'yyyy/MM/dd HH:mm:ss') as str_DATE"; break;
                     default: break;
                 }
                 if (String.IsNullOrEmpty(commandtext))
