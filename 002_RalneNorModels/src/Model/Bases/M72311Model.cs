@@ -2,7 +2,7 @@ using RalneNor.Models.Generals;
 
 namespace RalneNor.Models.Bases
 {
-    [CustomTable("NMD72311", CurrentDatabase = "ERP", Position = 0, ServerName = "dev-laptop.example")]
+    [CustomTable("NMD72311", CurrentDatabase = "ERP", Position = 0, ServerName = "erp-server.example")]
     public class M72311Model
     {
         [CustomColumn("D72311_MaterialCode", Identity = false, IdentityIncrement = 0, IdentitySeed = 0, Position = 1, PrimaryKey = true, TypeSQLServer = "char(8)")]

@@ -2,7 +2,7 @@ using RalneNor.Models.Generals;
 
 namespace RalneNor.Models.Bases
 {
-    [CustomTable("NMD34211", Position = 00, ServerName = "dev-laptop.example", CurrentDatabase = "ERP")]
+    [CustomTable("NMD34211", Position = 00, ServerName = "HPE-SERVER", CurrentDatabase = "ERP")]
     public class M34211Model
     {
 
