@@ -13,7 +13,6 @@ namespace RalneNor.Datas.Generals
         static List<KeyCountModel> m_DataKeyCharacter;
         static List<KeyCountModel> m_DataPosition;
         static decimal m_ValueTotal = 0;
-        static ERPDataContext db;
         static List<M00003Model> W00003s = new List<M00003Model>();
         static M00003Model W00003 = new M00003Model();
 
@@ -99,7 +98,7 @@ namespace RalneNor.Datas.Generals
 
         static void SetDataDefault(int length)
         {
-            db = new ERPDataContext();
+            ERPDataContext db = new ERPDataContext();
             try
             {
                 string ToDay = string.Empty;
