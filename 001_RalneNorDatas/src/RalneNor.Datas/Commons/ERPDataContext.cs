@@ -6,8 +6,6 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Reflection;
-using System.Runtime.CompilerServices;
-using static System.Text.RegularExpressions.Regex;
 
 namespace RalneNor.Datas.Commons
 {
@@ -57,8 +55,8 @@ namespace RalneNor.Datas.Commons
             UserLoginModel ret = null;
             try
             {
-                string i = string.Format(StoredProcdures.UserLogin, SqlText(hrCode));
-                ret = TextObject<UserLoginModel>(i);
+                string SP = string.Format(StoredProcdures.UserLogin, SqlText(hrCode));
+                ret = TextObject<UserLoginModel>(SP);
             }
             catch
             {

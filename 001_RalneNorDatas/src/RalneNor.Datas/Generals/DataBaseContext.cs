@@ -33,11 +33,7 @@ namespace RalneNor.Datas.Generals
             ConnectionString = ConfigurationManager.ConnectionStrings[this.NameConnectionString].ConnectionString;
 
             var builder = new SqlConnectionStringBuilder(ConnectionString);
-            var DataSource = builder.DataSource;
-            var InitialCatalog = builder.InitialCatalog;
-            var UserID = builder.UserID;
-            var Password = builder.Password;
-            var connectionString = string.Format("Data Source={0};Initial Catalog={1};User ID={2};Password={3};Max Pool Size=1000;MultipleActiveResultSets=True;Connect Timeout=150", DataSource, InitialCatalog, UserID, Password);
+            var connectionString = string.Format("Data Source={0};Initial Catalog={1};User ID={2};Password={3};Max Pool Size=1000;MultipleActiveResultSets=True;Connect Timeout=150", builder.DataSource, builder.InitialCatalog, builder.UserID, builder.Password);
             cn = new SqlConnection(connectionString);
             if (cn != null)
                 cn.Open();
@@ -151,8 +147,7 @@ namespace RalneNor.Datas.Generals
 
             using (SqlCommand cmd = SetSqlCommand(commandText, CommandType.Text))
             {
-                var rd = cmd.ExecuteReader();
-                return rd;
+                return cmd.ExecuteReader();
             }
         }
         public SqlDataReader ProcRD(string commandText, List<SQLParametersModel> parameters)
@@ -162,8 +157,7 @@ namespace RalneNor.Datas.Generals
 
             using (SqlCommand cmd = SetSqlCommand(commandText, parameters, CommandType.StoredProcedure))
             {
-                var rd = cmd.ExecuteReader();
-                return rd;
+                return cmd.ExecuteReader();
             }
         }
         public SqlDataReader ProcRD(string commandText, List<SQLParametersModel> parameters, ref List<SQLParametersModel> parameterOuts)
@@ -373,8 +367,7 @@ namespace RalneNor.Datas.Generals
 
             using (SqlCommand cmd = SetSqlCommand(commandText, CommandType.Text))
             {
-                int result = cmd.ExecuteNonQuery();
-                return result;
+                return cmd.ExecuteNonQuery();
             }
         }
         public int TextExecuteNonQuery(string commandText, List<SQLParametersModel> parameters)
@@ -384,8 +377,7 @@ namespace RalneNor.Datas.Generals
 
             using (SqlCommand cmd = SetSqlCommand(commandText, parameters, CommandType.Text))
             {
-                int result = cmd.ExecuteNonQuery();
-                return result;
+                return cmd.ExecuteNonQuery();
             }
         }
         public int TextExecuteNonQuery(string commandText, List<SQLParametersModel> parameters, ref List<SQLParametersModel> parameterOuts)
@@ -414,8 +406,7 @@ namespace RalneNor.Datas.Generals
 
             using (SqlCommand cmd = SetSqlCommand(commandText, parameters, CommandType.StoredProcedure))
             {
-                int result = cmd.ExecuteNonQuery();
-                return result;
+                return cmd.ExecuteNonQuery();
             }
         }
         public int ProcExecuteNonQuery(string commandText, List<SQLParametersModel> parameters, ref List<SQLParametersModel> parameterOuts)
@@ -466,28 +457,28 @@ namespace RalneNor.Datas.Generals
                     var properties = type.GetProperties().Where(x => Attribute.IsDefined(x, typeof(CustomColumnAttribute), false));
                     foreach (var property in properties)
                     {
-                        var propertie = property.GetCustomAttribute<CustomColumnAttribute>();
-                        if (propertie != null && propertie.IsCheck)
+                        var column = property.GetCustomAttribute<CustomColumnAttribute>();
+                        if (column != null && column.IsCheck)
                         {
-                            FieldNameModel fieldNames = new FieldNameModel
+                            FieldNameModel fieldName = new FieldNameModel
                             {
-                                FieldNameFull = propertie.FieldName,
+                                FieldNameFull = column.FieldName,
                                 FieldName = property.Name,
-                                DataType = propertie.TypeSQLServer,
-                                Posion = propertie.Position,
-                                PrimaryKey = propertie.PrimaryKey,
-                                Identity = propertie.Identity,
-                                IdentityIncrement = propertie.IdentityIncrement,
-                                IdentitySeed = propertie.IdentitySeed,
+                                DataType = column.TypeSQLServer,
+                                Posion = column.Position,
+                                PrimaryKey = column.PrimaryKey,
+                                Identity = column.Identity,
+                                IdentityIncrement = column.IdentityIncrement,
+                                IdentitySeed = column.IdentitySeed,
                                 Value = data.GetType().GetProperty(property.Name).GetValue(data, null),
                                 SelectWhereValue = where.GetType().GetProperty(property.Name).GetValue(where, null)
                             };
-                            FieldNames.Add(fieldNames);
+                            FieldNames.Add(fieldName);
 
                             var newRow = dtParameterFieldNames.NewRow();
-                            newRow["FieldName"] = fieldNames.FieldNameFull;
-                            newRow["DataValue"] = fieldNames.SelectWhereValue;
-                            newRow["PrimaryKey"] = fieldNames.PrimaryKey ? "1" : "2";
+                            newRow["FieldName"] = fieldName.FieldNameFull;
+                            newRow["DataValue"] = fieldName.SelectWhereValue;
+                            newRow["PrimaryKey"] = fieldName.PrimaryKey ? "1" : "2";
 
                             dtParameterFieldNames.Rows.Add(newRow);
                         }

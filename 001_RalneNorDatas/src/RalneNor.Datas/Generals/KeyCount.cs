@@ -101,10 +101,9 @@ namespace RalneNor.Datas.Generals
             ERPDataContext db = new ERPDataContext();
             try
             {
-                string ToDay = string.Empty;
                 m_DataKeyCharacter = new List<KeyCountModel>();
                 W00003s = new List<M00003Model>();
-                ToDay = db.System_DateTime(System_DateTime_Format.Format_yyyyMMdd_8);
+                string ToDay = db.System_DateTime(System_DateTime_Format.Format_yyyyMMdd_8);
                 db.GetKeyCount().ForEach(x => {
                     W00003s.Add(x);
                     m_DataKeyCharacter.Add(new KeyCountModel
@@ -125,10 +124,8 @@ namespace RalneNor.Datas.Generals
                 {
                     for (int i = 1; i <= length; i++)
                     {
-                        ulong unit;
-                        ulong valueTotal;
-                        unit = 1;
-                        valueTotal = 1;
+                        ulong unit = 1;
+                        ulong valueTotal = 1;
                         for (int n = 1; n <= i; n++)
                         {
                             valueTotal = valueTotal * 10;
@@ -176,7 +173,7 @@ namespace RalneNor.Datas.Generals
                             {
                                 KeyCountDate = ToDay,
                                 KeyCountSeq = W00003s.Where(m => m.KeyCountDate == ToDay).Count() + 1,
-                                ActionTypes = Models.Generals.FormActionTypes.Insert,
+                                ActionTypes = FormActionTypes.Insert,
                                 Length = item.Length,
                                 Character = item.Character,
                                 CharacterInt = item.CharacterInt,
@@ -205,8 +202,7 @@ namespace RalneNor.Datas.Generals
                 for (int i = 0; i <= length - 1; i++)
                 {
                     string valueSubstring = value.Substring(i, 1);
-                    decimal position = 0;
-                    position = m_DataKeyCharacter.Where(n => n.Length == length && n.Unit == (length - i)
+                    decimal position = m_DataKeyCharacter.Where(n => n.Length == length && n.Unit == (length - i)
                                  && n.Character == valueSubstring).First().CharacterInt;
                     m_DataPosition.Add(new KeyCountModel
                     {
