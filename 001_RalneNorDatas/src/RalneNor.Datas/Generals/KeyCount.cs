@@ -185,12 +185,10 @@ namespace RalneNor.Datas.Generals
                         }
                     }
                 }
-                db.Dispose();
             }
-            catch
+            finally
             {
                 db.Dispose();
-                throw;
             }
         }
 
