@@ -30,6 +30,10 @@ namespace RalneNor.Tests
             Assert.True(db.Login("tester", "p'ss"));
             Assert.False(db.Login("tester", "wrong"));
             Assert.Equal("tester", db.GetUser("HR-T1").UserName);
+            using (ERPDataContext noProcedures = new ERPDataContext("name=noProcedures"))
+            {
+                Assert.ThrowsAny<Exception>(() => noProcedures.Login("tester", "p'ss"));
+            }
         }
 
         [Fact]

@@ -28,6 +28,7 @@ namespace RalneNor.Tests
                 Assert.Equal("0009", "000A".BackCount(4));
                 Assert.Equal(10m, "000A".GetNumberCount(4));
                 Assert.Equal("A000", 9999.NextCount(4));
+                Assert.Equal("002", "0012".NextCount(3));
                 Assert.Equal("9999", "a000".BackCount(4));
                 Assert.Equal(144, db.GetKeyCount(4).Count);
                 Assert.ThrowsAny<Exception>(() => "00#9".NextCount(4));

@@ -46,6 +46,7 @@ namespace RalneNor.Datas.Commons
             }
             catch
             {
+                throw;
             }
             return ret;
         }

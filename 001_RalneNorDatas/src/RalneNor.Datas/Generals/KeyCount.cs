@@ -205,7 +205,7 @@ namespace RalneNor.Datas.Generals
                     m_DataPosition.Add(new KeyCountModel
                     {
                         Length = length,
-                        Unit = value.Length - i,
+                        Unit = length - i,
                         Character = valueSubstring,
                         CharacterInt = position
                     });
